@@ -1,0 +1,174 @@
+using System;
+using System.Drawing.Drawing2D;
+using System.Drawing.Imaging;
+using System.Drawing.Text;
+using System.Windows.Forms;
+
+namespace Java_Dradebex
+{
+    public partial class Example_Code : Form
+    {
+        public Example_Code()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// The form is only hidden, never closed or disposed, and a new Short_List is built on
+        /// every click, so each round trip to the menu leaves another hidden instance alive.
+        /// ControlBox is off, so this button is the only way out of the window.
+        /// </summary>
+        private void back_btn_Click(object sender, EventArgs e)
+        {
+            this.Hide();
+            Short_List menu = new Short_List();
+            menu.Show();
+        }
+
+        
+
+        /// <summary>
+        /// Wired to code_textBox.TextChanged in the designer, so removing this method also means
+        /// removing that subscription.
+        /// </summary>
+        private void code_textBox_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        /// <summary>
+        /// CheckedChanged fires when a button is unchecked as well as when it is checked, so
+        /// switching topics also runs the old topic's handler and reads its file again. Every topic
+        /// handler has this same shape.
+        /// </summary>
+        private void arithmatic_radio_btn_CheckedChanged(object sender, EventArgs e)
+        {
+            // A new Utility is created on every selection, so nothing is cached. Each selection
+            // reads its file again.
+            Utility u = new Utility();
+            // The file name must match the file on disk exactly, and the names do not follow one
+            // pattern (Circle Area uses "Circle_Area_idea.txt"). Renaming a file means updating
+            // its handler.
+            string rit = u.readFile("Arithmetic_code.txt");
+            // Setting Text replaces the previous topic's code entirely. code_textBox is ReadOnly,
+            // so this is the only way its contents change.
+            code_textBox.Text = rit;
+        }
+
+        private void armstrong_radio_btn_CheckedChanged(object sender, EventArgs e)
+        {
+            Utility u = new Utility();
+            string rit = u.readFile("Armstrong_Number_code.txt");
+            code_textBox.Text = rit;
+        }
+
+        private void bitwise_radio_btn_CheckedChanged(object sender, EventArgs e)
+        {
+            Utility u = new Utility();
+            String rit = u.readFile("BitwiseOperator_code.txt");
+            code_textBox.Text = rit;
+        }
+
+        private void capSmallLetter_radio_btn_CheckedChanged(object sender, EventArgs e)
+        {
+            Utility u = new Utility();
+            String rit = u.readFile("CapitalLetter_SmallLetter_code.txt");
+            code_textBox.Text = rit;
+        }
+        private void vowel_radio_btn_CheckedChanged(object sender, EventArgs e)
+        {
+            Utility u = new Utility();
+            String rit = u.readFile("Checking_VOWEL__CONSONANT_code.txt");
+            code_textBox.Text = rit;
+        }
+        private void circleArea_radio_btn_CheckedChanged(object sender, EventArgs e)
+        {
+            Utility u = new Utility();
+            String rit = u.readFile("Circle_Area_idea.txt");
+            code_textBox.Text = rit;
+        }
+
+        private void evenOdd_radio_btn_CheckedChanged(object sender, EventArgs e)
+        {
+            Utility u = new Utility();
+            String rit = u.readFile("EvenOdd_code.txt");
+            code_textBox.Text = rit;
+        }
+
+        private void factorial_radio_btn_CheckedChanged(object sender, EventArgs e)
+        {
+            Utility u = new Utility();
+            String rit = u.readFile("Factorial_code.txt");
+            code_textBox.Text = rit;
+        }
+
+        private void fibonacci_radio_btn_CheckedChanged(object sender, EventArgs e)
+        {
+            Utility u = new Utility();
+            String rit = u.readFile("Fibonacci_code.txt");
+            code_textBox.Text = rit;
+        }
+
+        private void multiplication_radio_btn_CheckedChanged(object sender, EventArgs e)
+        {
+            Utility u = new Utility();
+            String rit = u.readFile("Multiplication_Table_code.txt");
+            code_textBox.Text = rit;
+        }
+
+        private void palindrome_radio_btn_CheckedChanged(object sender, EventArgs e)
+        {
+            Utility u = new Utility();
+            String rit = u.readFile("Palindrome_Number_code.txt");
+            code_textBox.Text = rit;
+        }
+
+        private void prime_radio_btn_CheckedChanged(object sender, EventArgs e)
+        {
+            Utility u = new Utility();
+            String rit = u.readFile("Prime_Number_code.txt");
+            code_textBox.Text = rit;
+        }
+        private void random_radio_btn_CheckedChanged(object sender, EventArgs e)
+        {
+            Utility u = new Utility();
+            String rit = u.readFile("Random_Number_code.txt");
+            code_textBox.Text = rit;
+        }
+
+        private void reverse_radio_btn_CheckedChanged(object sender, EventArgs e)
+        {
+            Utility u = new Utility();
+            String rit = u.readFile("Reverse_a_Number_code.txt");
+            code_textBox.Text = rit;
+        }
+
+        private void square_radio_btn_CheckedChanged(object sender, EventArgs e)
+        {
+            Utility u = new Utility();
+            String rit = u.readFile("Square_Linear_Series_code.txt");
+            code_textBox.Text = rit;
+        }
+
+        private void temperature_radio_btn_CheckedChanged(object sender, EventArgs e)
+        {
+            Utility u = new Utility();
+            String rit = u.readFile("Temperature_code.txt");
+            code_textBox.Text = rit;
+        }
+
+        private void ternary_radio_btn_CheckedChanged(object sender, EventArgs e)
+        {
+            Utility u = new Utility();
+            String rit = u.readFile("TernaryOperator_code.txt");
+            code_textBox.Text = rit;
+        }
+
+        private void trangle_radio_btn_CheckedChanged(object sender, EventArgs e)
+        {
+            Utility u = new Utility();
+            String rit = u.readFile("Triangle_Area_code.txt");
+            code_textBox.Text = rit;
+        }
+    }
+}
