@@ -59,7 +59,7 @@ namespace Java_Dradebex
             this.back_btn.ImageSize = new System.Drawing.Size(70, 50);
             this.back_btn.Location = new System.Drawing.Point(19, 564);
             this.back_btn.Name = "back_btn";
-            this.back_btn.ShadowDecoration.Mode = Guna.UI2.WinForms.Enums.ShadowMode.Circular;
+            this.back_btn.ShadowDecoration.Mode = Guna.UI2.WinForms.Enums.ShadowMode.Circle;
             this.back_btn.ShadowDecoration.Parent = this.back_btn;
             this.back_btn.Size = new System.Drawing.Size(54, 54);
             this.back_btn.TabIndex = 18;
