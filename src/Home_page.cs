@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -11,7 +10,6 @@ namespace Java_Dradebex
     /// </summary>
     public class Home_page : Form
     {
-        private IContainer components = null;
         private Label title_label;
         private Button start_btn;
 
@@ -25,15 +23,6 @@ namespace Java_Dradebex
             Hide();
             Short_List shortList = new Short_List();
             shortList.Show();
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
 
         private void InitializeComponent()

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -22,7 +21,6 @@ namespace Java_Dradebex
             { "Exception Handling", () => new Exception_Code() },
         };
 
-        private IContainer components = null;
         private Label topic_label;
         private RichTextBox theory_textBox;
         private Button back_btn;
@@ -54,15 +52,6 @@ namespace Java_Dradebex
         {
             Hide();
             codePages[topic]().Show();
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
 
         private void InitializeComponent()
