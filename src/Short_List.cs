@@ -295,8 +295,13 @@ namespace Java_Dradebex
         private void short_List_Form_Closing(object sender, FormClosingEventArgs e)
         {
             // Ends the message loop and closes every open form, so any lesson or example window
-            // still open goes away with the menu.
-            Application.Exit();
+            // still open goes away with the menu. Application.Exit raises FormClosing on every
+            // form, this menu and the hidden ones included; calling it again from there would
+            // never end under Mono.
+            if (e.CloseReason != CloseReason.ApplicationExitCall)
+            {
+                Application.Exit();
+            }
         }
 
         /// <summary>

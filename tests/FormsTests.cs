@@ -72,6 +72,17 @@ public class FormsTests : IDisposable
         Assert.False(home.Visible);
     }
 
+    [Fact]
+    public void ClosingTheMenuClosesEveryForm()
+    {
+        Form theory = Click(OpenMenu(), "loops_btn");
+        Form menu = Click(theory, "back_btn");
+
+        menu.Close();
+
+        Assert.Empty(Application.OpenForms);
+    }
+
     [Theory]
     [InlineData("dataType_btn", "Data Type", "Data_type_Type_casting.txt", null)]
     [InlineData("variable_btn", "Variables", "VariableTypes.txt", null)]
