@@ -14,13 +14,12 @@ namespace Java_Dradebex
         }
 
         /// <summary>
-        /// The form is only hidden, never closed or disposed, and a new Short_List is built on
-        /// every click, so each round trip to the menu leaves another hidden instance alive.
+        /// The form is closed, and a new Short_List is built on every click.
         /// ControlBox is off, so this button is the only way out of the window.
         /// </summary>
         private void back_btn_Click(object sender, EventArgs e)
         {
-            this.Hide();
+            this.Close();
             Short_List menu = new Short_List();
             menu.Show();
         }

@@ -14,9 +14,9 @@ namespace Java_Dradebex
 
         private void back_btn_Click(object sender, EventArgs e)
         {
-            // Hide, not Close, keeps this form alive. Each click builds a fresh Theory page rather
-            // than returning to an earlier one.
-            this.Hide();
+            // Closes this form. Each click builds a fresh Theory page rather than returning to an
+            // earlier one.
+            this.Close();
             Theory d = new Theory();
             // The second argument must match the theory text file exactly as it is spelled.
             d.InitializeComponent2("Exception Handling", "Excaption.txt");

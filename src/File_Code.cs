@@ -14,8 +14,8 @@ namespace Java_Dradebex
 
         private void back_btn_Click(object sender, EventArgs e)
         {
-            // Hides this form and opens a fresh Theory page on the file handling text.
-            this.Hide();
+            // Closes this form and opens a fresh Theory page on the file handling text.
+            this.Close();
             Theory d = new Theory();
             d.InitializeComponent2("File Handling", "File.txt");
             d.Show();

@@ -26,9 +26,8 @@ namespace Java_Dradebex
         // back_btn Click
         private void back_btn_Click(object sender, EventArgs e)
         {
-            // This form is only hidden, not disposed, and each click builds a new Theory page for
-            // the methods topic.
-            Hide();
+            // This form is closed, and each click builds a new Theory page for the methods topic.
+            Close();
             Theory f = new Theory();
             f.InitializeComponent2("Methods", "Methods.txt");
             f.Show();

@@ -23,9 +23,9 @@ namespace Java_Dradebex
         // back_btn Click
         private void back_btn_Click(object sender, EventArgs e)
         {
-            // This form is only hidden, and a fresh Theory page for the package topic opens on
-            // each click.
-            Hide();
+            // This form is closed, and a fresh Theory page for the package topic opens on each
+            // click.
+            Close();
             Theory f = new Theory();
             f.InitializeComponent2("Package", "Package.txt");
             f.Show();

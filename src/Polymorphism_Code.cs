@@ -25,9 +25,8 @@ namespace Java_Dradebex
         // back_btn Click
         private void back_btn_Click(object sender, EventArgs e)
         {
-            // This form is only hidden, not closed, and each click opens a new Theory page for the
-            // polymorphism topic.
-            Hide();
+            // This form is closed, and each click opens a new Theory page for the polymorphism topic.
+            Close();
             Theory f = new Theory();
             f.InitializeComponent2("Polymorphism", "Polymorphism.txt");
             f.Show();

@@ -69,9 +69,8 @@ namespace Java_Dradebex
 
         private void back_btn_Click(object sender, EventArgs e)
         {
-            // Hide keeps this form alive, and each Back click creates a new Short_List instead of
-            // reusing one.
-            this.Hide();
+            // This form is closed, and each Back click creates a new Short_List.
+            this.Close();
             Short_List shortList = new Short_List();
             shortList.Show();
 

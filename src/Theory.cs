@@ -43,14 +43,14 @@ namespace Java_Dradebex
 
         private void back_btn_Click(object sender, EventArgs e)
         {
-            Hide();
+            Close();
             Short_List shortList = new Short_List();
             shortList.Show();
         }
 
         private void code_btn_Click(object sender, EventArgs e)
         {
-            Hide();
+            Close();
             codePages[topic]().Show();
         }
 

@@ -116,6 +116,7 @@ public class FormsTests : IDisposable
         if (codePage != null)
         {
             Assert.Equal(codePage, Click(theory, "code_btn").Name);
+            Assert.True(theory.IsDisposed);
         }
     }
 
@@ -125,7 +126,7 @@ public class FormsTests : IDisposable
         Form theory = Click(OpenMenu(), "loops_btn");
 
         Assert.IsType<Short_List>(Click(theory, "back_btn"));
-        Assert.False(theory.Visible);
+        Assert.True(theory.IsDisposed);
     }
 
     [Fact]
@@ -164,6 +165,7 @@ public class FormsTests : IDisposable
         Assert.Equal(openingFile == null ? "" : FileText(openingFile), Find<RichTextBox>(page, "code_textBox").Text);
         CheckEachChoice(page, choices);
         Form theory = Click(page, "back_btn");
+        Assert.True(page.IsDisposed);
         Assert.IsType<Theory>(theory);
         Assert.Equal(topic, Find<Label>(theory, "topic_label").Text);
         Assert.Equal(FileText(lessonFile), Find<RichTextBox>(theory, "theory_textBox").Text);
@@ -191,6 +193,6 @@ public class FormsTests : IDisposable
 
         CheckEachChoice(page, choices);
         Assert.IsType<Short_List>(Click(page, "back_btn"));
-        Assert.False(page.Visible);
+        Assert.True(page.IsDisposed);
     }
 }
