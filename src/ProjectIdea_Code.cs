@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Guna.UI2.WinForms;
 
 namespace Java_Dradebex
 {
