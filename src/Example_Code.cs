@@ -45,126 +45,126 @@ namespace Java_Dradebex
             // The file name must match the file on disk exactly, and the names do not follow one
             // pattern (Circle Area uses "Circle_Area_idea.txt"). Renaming a file means updating
             // its handler.
-            string rit = u.readFile("Arithmetic_code.txt");
+            string code = u.readFile("Arithmetic_code.txt");
             // Setting Text replaces the previous topic's code entirely. code_textBox is ReadOnly,
             // so this is the only way its contents change.
-            code_textBox.Text = rit;
+            code_textBox.Text = code;
         }
 
         private void armstrong_radio_btn_CheckedChanged(object sender, EventArgs e)
         {
             Utility u = new Utility();
-            string rit = u.readFile("Armstrong_Number_code.txt");
-            code_textBox.Text = rit;
+            string code = u.readFile("Armstrong_Number_code.txt");
+            code_textBox.Text = code;
         }
 
         private void bitwise_radio_btn_CheckedChanged(object sender, EventArgs e)
         {
             Utility u = new Utility();
-            String rit = u.readFile("BitwiseOperator_code.txt");
-            code_textBox.Text = rit;
+            String code = u.readFile("BitwiseOperator_code.txt");
+            code_textBox.Text = code;
         }
 
         private void capSmallLetter_radio_btn_CheckedChanged(object sender, EventArgs e)
         {
             Utility u = new Utility();
-            String rit = u.readFile("CapitalLetter_SmallLetter_code.txt");
-            code_textBox.Text = rit;
+            String code = u.readFile("CapitalLetter_SmallLetter_code.txt");
+            code_textBox.Text = code;
         }
         private void vowel_radio_btn_CheckedChanged(object sender, EventArgs e)
         {
             Utility u = new Utility();
-            String rit = u.readFile("Checking_VOWEL__CONSONANT_code.txt");
-            code_textBox.Text = rit;
+            String code = u.readFile("Checking_VOWEL__CONSONANT_code.txt");
+            code_textBox.Text = code;
         }
         private void circleArea_radio_btn_CheckedChanged(object sender, EventArgs e)
         {
             Utility u = new Utility();
-            String rit = u.readFile("Circle_Area_idea.txt");
-            code_textBox.Text = rit;
+            String code = u.readFile("Circle_Area_idea.txt");
+            code_textBox.Text = code;
         }
 
         private void evenOdd_radio_btn_CheckedChanged(object sender, EventArgs e)
         {
             Utility u = new Utility();
-            String rit = u.readFile("EvenOdd_code.txt");
-            code_textBox.Text = rit;
+            String code = u.readFile("EvenOdd_code.txt");
+            code_textBox.Text = code;
         }
 
         private void factorial_radio_btn_CheckedChanged(object sender, EventArgs e)
         {
             Utility u = new Utility();
-            String rit = u.readFile("Factorial_code.txt");
-            code_textBox.Text = rit;
+            String code = u.readFile("Factorial_code.txt");
+            code_textBox.Text = code;
         }
 
         private void fibonacci_radio_btn_CheckedChanged(object sender, EventArgs e)
         {
             Utility u = new Utility();
-            String rit = u.readFile("Fibonacci_code.txt");
-            code_textBox.Text = rit;
+            String code = u.readFile("Fibonacci_code.txt");
+            code_textBox.Text = code;
         }
 
         private void multiplication_radio_btn_CheckedChanged(object sender, EventArgs e)
         {
             Utility u = new Utility();
-            String rit = u.readFile("Multiplication_Table_code.txt");
-            code_textBox.Text = rit;
+            String code = u.readFile("Multiplication_Table_code.txt");
+            code_textBox.Text = code;
         }
 
         private void palindrome_radio_btn_CheckedChanged(object sender, EventArgs e)
         {
             Utility u = new Utility();
-            String rit = u.readFile("Palindrome_Number_code.txt");
-            code_textBox.Text = rit;
+            String code = u.readFile("Palindrome_Number_code.txt");
+            code_textBox.Text = code;
         }
 
         private void prime_radio_btn_CheckedChanged(object sender, EventArgs e)
         {
             Utility u = new Utility();
-            String rit = u.readFile("Prime_Number_code.txt");
-            code_textBox.Text = rit;
+            String code = u.readFile("Prime_Number_code.txt");
+            code_textBox.Text = code;
         }
         private void random_radio_btn_CheckedChanged(object sender, EventArgs e)
         {
             Utility u = new Utility();
-            String rit = u.readFile("Random_Number_code.txt");
-            code_textBox.Text = rit;
+            String code = u.readFile("Random_Number_code.txt");
+            code_textBox.Text = code;
         }
 
         private void reverse_radio_btn_CheckedChanged(object sender, EventArgs e)
         {
             Utility u = new Utility();
-            String rit = u.readFile("Reverse_a_Number_code.txt");
-            code_textBox.Text = rit;
+            String code = u.readFile("Reverse_a_Number_code.txt");
+            code_textBox.Text = code;
         }
 
         private void square_radio_btn_CheckedChanged(object sender, EventArgs e)
         {
             Utility u = new Utility();
-            String rit = u.readFile("Square_Linear_Series_code.txt");
-            code_textBox.Text = rit;
+            String code = u.readFile("Square_Linear_Series_code.txt");
+            code_textBox.Text = code;
         }
 
         private void temperature_radio_btn_CheckedChanged(object sender, EventArgs e)
         {
             Utility u = new Utility();
-            String rit = u.readFile("Temperature_code.txt");
-            code_textBox.Text = rit;
+            String code = u.readFile("Temperature_code.txt");
+            code_textBox.Text = code;
         }
 
         private void ternary_radio_btn_CheckedChanged(object sender, EventArgs e)
         {
             Utility u = new Utility();
-            String rit = u.readFile("TernaryOperator_code.txt");
-            code_textBox.Text = rit;
+            String code = u.readFile("TernaryOperator_code.txt");
+            code_textBox.Text = code;
         }
 
         private void trangle_radio_btn_CheckedChanged(object sender, EventArgs e)
         {
             Utility u = new Utility();
-            String rit = u.readFile("Triangle_Area_code.txt");
-            code_textBox.Text = rit;
+            String code = u.readFile("Triangle_Area_code.txt");
+            code_textBox.Text = code;
         }
     }
 }
