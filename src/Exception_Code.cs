@@ -17,10 +17,10 @@ namespace Java_Dradebex
             // Closes this form. Each click builds a fresh Theory page rather than returning to an
             // earlier one.
             this.Close();
-            Theory d = new Theory();
+            Theory theory = new Theory();
             // The second argument must match the theory text file exactly as it is spelled.
-            d.InitializeComponent2("Exception Handling", "Excaption.txt");
-            d.Show();
+            theory.InitializeComponent2("Exception Handling", "Excaption.txt");
+            theory.Show();
         }
 
         /// <summary>

@@ -16,9 +16,9 @@ namespace Java_Dradebex
         {
             // Closes this form and opens a fresh Theory page on the file handling text.
             this.Close();
-            Theory d = new Theory();
-            d.InitializeComponent2("File Handling", "File.txt");
-            d.Show();
+            Theory theory = new Theory();
+            theory.InitializeComponent2("File Handling", "File.txt");
+            theory.Show();
         }
 
         /// <summary>

@@ -28,9 +28,9 @@ namespace Java_Dradebex
         {
             // This form is closed, and each click builds a new Theory page for the methods topic.
             Close();
-            Theory f = new Theory();
-            f.InitializeComponent2("Methods", "Methods.txt");
-            f.Show();
+            Theory theory = new Theory();
+            theory.InitializeComponent2("Methods", "Methods.txt");
+            theory.Show();
         }
 
         // Method Button 

@@ -26,9 +26,9 @@ namespace Java_Dradebex
             // This form is closed, and a fresh Theory page for the package topic opens on each
             // click.
             Close();
-            Theory f = new Theory();
-            f.InitializeComponent2("Package", "Package.txt");
-            f.Show();
+            Theory theory = new Theory();
+            theory.InitializeComponent2("Package", "Package.txt");
+            theory.Show();
         }
         // Inside Same Package
         private void samePackage_radio_btn_CheckedChanged(object sender, EventArgs e)

@@ -27,9 +27,9 @@ namespace Java_Dradebex
         {
             // This form is closed, and each click opens a new Theory page for the polymorphism topic.
             Close();
-            Theory f = new Theory();
-            f.InitializeComponent2("Polymorphism", "Polymorphism.txt");
-            f.Show();
+            Theory theory = new Theory();
+            theory.InitializeComponent2("Polymorphism", "Polymorphism.txt");
+            theory.Show();
         }
 
         // Method Overloading
