@@ -1,9 +1,4 @@
-using System;
 using Guna.UI2.WinForms;
-using Guna.UI2.WinForms.Enums;
-using Guna.UI2.WinForms.Suite;
-using System.ComponentModel;
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace Java_Dradebex
